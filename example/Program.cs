@@ -1,0 +1,10 @@
+using System;
+using Lab_Creator.Properties;
+
+class Program
+{
+    static void Main()
+    {
+        Console.WriteLine("bg1: {0}x{1}", Resources.bg1.Width, Resources.bg1.Height);
+    }
+}
