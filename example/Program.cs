@@ -6,5 +6,6 @@ class Program
     static void Main()
     {
         Console.WriteLine("bg1: {0}x{1}", Resources.bg1.Width, Resources.bg1.Height);
+        Console.WriteLine(Resources.changelog);
     }
 }

@@ -21,6 +21,12 @@ namespace Lab_Creator.Tests
         }
 
         [Fact]
+        public void ChangelogReturnsTheChangelogText()
+        {
+            Assert.Contains("- This changelog.", Resources.changelog);
+        }
+
+        [Fact]
         public void CultureWithoutSatelliteFallsBackToNeutralResources()
         {
             Resources.Culture = new CultureInfo("pl-PL");
