@@ -1,6 +1,8 @@
 using System.Drawing;
+using System.Drawing.Text;
 using System.Globalization;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using Lab_Creator.Properties;
 using Xunit;
 
@@ -24,6 +26,25 @@ namespace Lab_Creator.Tests
         public void ChangelogReturnsTheChangelogText()
         {
             Assert.Contains("- This changelog.", Resources.changelog);
+        }
+
+        [Fact]
+        public void MetamorphousRegularLoadsAsTheMetamorphousFont()
+        {
+            byte[] font = Resources.Metamorphous_Regular;
+            GCHandle handle = GCHandle.Alloc(font, GCHandleType.Pinned);
+            try
+            {
+                using (PrivateFontCollection fonts = new PrivateFontCollection())
+                {
+                    fonts.AddMemoryFont(handle.AddrOfPinnedObject(), font.Length);
+                    Assert.Equal("Metamorphous", fonts.Families[0].Name);
+                }
+            }
+            finally
+            {
+                handle.Free();
+            }
         }
 
         [Fact]
